@@ -1,0 +1,7 @@
+namespace IdentityModel.OidcClient.DPoP
+{
+    /// <summary>
+    /// Payload of a DPoP proof token
+    /// </summary>
+    internal class DPoPProofPayload { }
+}
